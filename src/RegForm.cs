@@ -327,7 +327,8 @@ namespace learningByWebBrowser
 
         private void webBrowser1_NewWindow(object sender, CancelEventArgs e)
         {
-           
+            link();
+            e.Cancel = true;
         }
 
         private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
