@@ -4,7 +4,7 @@
 # http_proxy at it: each proxied GET is answered with a 20x20 PNG in a colour drawn from the
 # address it asked for, so every address gets its own icon.
 import hashlib, struct, sys, zlib
-from http.server import BaseHTTPRequestHandler, HTTPServer
+from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 
 
 def png(size, rgb):
@@ -16,6 +16,8 @@ def png(size, rgb):
 
 
 class Icons(BaseHTTPRequestHandler):
+    protocol_version = "HTTP/1.1"  # keeps connections open, as the real servers do
+
     def do_GET(self):
         body = png(20, hashlib.md5(self.path.encode()).digest()[:3])
         self.send_response(200)
@@ -25,4 +27,4 @@ class Icons(BaseHTTPRequestHandler):
         self.wfile.write(body)
 
 
-HTTPServer(("127.0.0.1", int(sys.argv[1]) if len(sys.argv) > 1 else 8123), Icons).serve_forever()
+ThreadingHTTPServer(("127.0.0.1", int(sys.argv[1]) if len(sys.argv) > 1 else 8123), Icons).serve_forever()
