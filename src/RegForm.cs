@@ -11,6 +11,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using System.Net;
 
@@ -97,24 +98,26 @@ namespace learningByWebBrowser
                 {
                     // Downloads run in order on the UI thread, so the window waits for each
                     // response; a failure on any of the four skips the rest and goes to the catch.
-                    Image img = Image.FromStream(System.Net.WebRequest.Create(qqgif).GetResponse().GetResponseStream());
-                    pictureBox_QQ.Image = img;
-                    Image ioc = Image.FromStream(WebRequest.Create(wwgif).GetResponse().GetResponseStream());
-                    pictureBox_ww.Image = ioc;
-                    Image us = Image.FromStream(WebRequest.Create(wlgif).GetResponse().GetResponseStream());
-                    pictureBox_WQ.Image = us;
-                    Image QQun = Image.FromStream(WebRequest.Create(qlgif).GetResponse().GetResponseStream());
-                    pictureBox_QQun.Image = QQun;
+                    // DownloadData closes each response, and each image keeps its own copy of the
+                    // bytes.
+                    Image img = Image.FromStream(new MemoryStream(new WebClient().DownloadData(qqgif)));
+                    ReplaceImage(pictureBox_QQ, img);
+                    Image ioc = Image.FromStream(new MemoryStream(new WebClient().DownloadData(wwgif)));
+                    ReplaceImage(pictureBox_ww, ioc);
+                    Image us = Image.FromStream(new MemoryStream(new WebClient().DownloadData(wlgif)));
+                    ReplaceImage(pictureBox_WQ, us);
+                    Image QQun = Image.FromStream(new MemoryStream(new WebClient().DownloadData(qlgif)));
+                    ReplaceImage(pictureBox_QQun, QQun);
 
                 }
                 catch
                 {
                     // The fallback replaces all four images, including any that downloaded before
                     // the failure.
-                    pictureBox_QQ.Image = Properties.Resources.QQ;
-                    pictureBox_ww.Image = Properties.Resources.WW;
-                    pictureBox_WQ.Image = Properties.Resources.WL;
-                    pictureBox_QQun.Image = Properties.Resources.QL;
+                    ReplaceImage(pictureBox_QQ, Properties.Resources.QQ);
+                    ReplaceImage(pictureBox_ww, Properties.Resources.WW);
+                    ReplaceImage(pictureBox_WQ, Properties.Resources.WL);
+                    ReplaceImage(pictureBox_QQun, Properties.Resources.QL);
                 }
 
                 // After the first fetch the timer restarts at 10 seconds and keeps refreshing the
@@ -128,22 +131,35 @@ namespace learningByWebBrowser
                 // leave the timer running.
                 try
                 {
-                    Image img = Image.FromStream(System.Net.WebRequest.Create(qqgif).GetResponse().GetResponseStream());
-                    pictureBox_QQ.Image = img;
-                    Image ioc = Image.FromStream(WebRequest.Create(wwgif).GetResponse().GetResponseStream());
-                    pictureBox_ww.Image = ioc;
-                    Image us = Image.FromStream(WebRequest.Create(wlgif).GetResponse().GetResponseStream());
-                    pictureBox_WQ.Image = us;
-                    Image QQun = Image.FromStream(WebRequest.Create(qlgif).GetResponse().GetResponseStream());
-                    pictureBox_QQun.Image = QQun;
+                    Image img = Image.FromStream(new MemoryStream(new WebClient().DownloadData(qqgif)));
+                    ReplaceImage(pictureBox_QQ, img);
+                    Image ioc = Image.FromStream(new MemoryStream(new WebClient().DownloadData(wwgif)));
+                    ReplaceImage(pictureBox_ww, ioc);
+                    Image us = Image.FromStream(new MemoryStream(new WebClient().DownloadData(wlgif)));
+                    ReplaceImage(pictureBox_WQ, us);
+                    Image QQun = Image.FromStream(new MemoryStream(new WebClient().DownloadData(qlgif)));
+                    ReplaceImage(pictureBox_QQun, QQun);
                 }
                 catch
                 {
-                    pictureBox_QQ.Image = Properties.Resources.QQ;
-                    pictureBox_ww.Image = Properties.Resources.WW;
-                    pictureBox_WQ.Image = Properties.Resources.WL;
-                    pictureBox_QQun.Image = Properties.Resources.QL;
+                    ReplaceImage(pictureBox_QQ, Properties.Resources.QQ);
+                    ReplaceImage(pictureBox_ww, Properties.Resources.WW);
+                    ReplaceImage(pictureBox_WQ, Properties.Resources.WL);
+                    ReplaceImage(pictureBox_QQun, Properties.Resources.QL);
                 }
+            }
+        }
+
+        /// <summary>
+        /// 换上新图片，并释放图片框原来的图片
+        /// </summary>
+        private static void ReplaceImage(PictureBox box, Image image)
+        {
+            Image old = box.Image;
+            box.Image = image;
+            if (old != null)
+            {
+                old.Dispose();
             }
         }
 

@@ -174,20 +174,26 @@ namespace Tests
                 "http://www.taobao.com/go/act/other/wwgroup.php?uid=&tribeid=100000002" }, File.ReadAllLines(record));
         }
 
-        // Brings the first icon fetch forward from 30 seconds and returns the top-left pixel of
-        // each of the four boxes once it has run.
-        static Color[] FirstIconFetch(int proxyPort)
+        // Ticks the icon timer three times without waiting its 30 and 10 seconds, checks that each
+        // fetch disposes the images the one before it showed, and returns the top-left pixel of each
+        // of the four boxes after the last.
+        static Color[] IconFetches(int proxyPort)
         {
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", proxyPort);
             Color[] pixels = null;
             Run(form =>
             {
                 System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)typeof(RegForm).GetField("timer_ico", Hidden).GetValue(form);
-                timer.Interval = 10;
-                for (int i = 0; i < 200 && (int)timer.Tag == 0; i++) { Application.DoEvents(); Thread.Sleep(10); }
-                Assert.AreEqual(1, timer.Tag);
-                pixels = Array.ConvertAll(new[] { "pictureBox_QQ", "pictureBox_ww", "pictureBox_WQ", "pictureBox_QQun" },
-                    box => ((Bitmap)Find<PictureBox>(form, box).Image).GetPixel(0, 0));
+                PictureBox[] boxes = Array.ConvertAll(new[] { "pictureBox_QQ", "pictureBox_ww", "pictureBox_WQ", "pictureBox_QQun" }, box => Find<PictureBox>(form, box));
+                Image[] shown = new Image[4];
+                for (int fetch = 0; fetch < 3; fetch++)
+                {
+                    typeof(System.Windows.Forms.Timer).GetMethod("OnTick", Hidden).Invoke(timer, new object[] { EventArgs.Empty });
+                    Assert.AreEqual(1, timer.Tag);
+                    foreach (Image old in shown.Where(image => image != null)) Assert.Throws<ArgumentException>(() => { int width = old.Width; });
+                    shown = Array.ConvertAll(boxes, box => box.Image);
+                }
+                pixels = Array.ConvertAll(shown, image => ((Bitmap)image).GetPixel(0, 0));
             });
             return pixels;
         }
@@ -221,7 +227,7 @@ namespace Tests
                     try { new TcpClient("127.0.0.1", port).Close(); break; }
                     catch (SocketException) { Thread.Sleep(100); }
                 }
-                Color[] pixels = FirstIconFetch(port);
+                Color[] pixels = IconFetches(port);
                 CollectionAssert.IsEmpty(pixels.Intersect(Bundled()));
                 Assert.AreEqual(4, pixels.Select(pixel => pixel.ToArgb()).Distinct().Count());
             }
@@ -231,7 +237,7 @@ namespace Tests
         [Test]
         public void IconTickFallsBackToBundledImages()
         {
-            CollectionAssert.AreEqual(Bundled(), FirstIconFetch(FreePort()));
+            CollectionAssert.AreEqual(Bundled(), IconFetches(FreePort()));
         }
     }
 }
