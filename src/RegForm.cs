@@ -86,14 +86,14 @@ namespace learningByWebBrowser
         private void timer_ico_Tick(object sender, EventArgs e)
         {
             // The cast assumes only a WinForms Timer raises this event; any other sender would
-            // make time null.
-            System.Windows.Forms.Timer time = sender as System.Windows.Forms.Timer;
-            if (time.Tag != null && (int)time.Tag == 0)
+            // make timer null.
+            System.Windows.Forms.Timer timer = sender as System.Windows.Forms.Timer;
+            if (timer.Tag != null && (int)timer.Tag == 0)
             {
                 // Ticks stop during the first fetch, and Tag moves to 1 so every later tick takes
                 // the refetch branch.
-                time.Enabled = false;
-                time.Tag = 1;
+                timer.Enabled = false;
+                timer.Tag = 1;
                 try
                 {
                     // Downloads run in order on the UI thread, so the window waits for each
@@ -122,10 +122,10 @@ namespace learningByWebBrowser
 
                 // After the first fetch the timer restarts at 10 seconds and keeps refreshing the
                 // icons until the form closes.
-                time.Interval = 10000;
-                time.Enabled = true;
+                timer.Interval = 10000;
+                timer.Enabled = true;
             }
-            else if (time.Tag != null)
+            else if (timer.Tag != null)
             {
                 // Later ticks repeat the same fetch with the same all-or-nothing fallback, but
                 // leave the timer running.
