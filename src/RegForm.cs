@@ -100,14 +100,10 @@ namespace learningByWebBrowser
                     // response; a failure on any of the four skips the rest and goes to the catch.
                     // DownloadData closes each response, and each image keeps its own copy of the
                     // bytes.
-                    Image img = Image.FromStream(new MemoryStream(new WebClient().DownloadData(qqgif)));
-                    ReplaceImage(pictureBox_QQ, img);
-                    Image ioc = Image.FromStream(new MemoryStream(new WebClient().DownloadData(wwgif)));
-                    ReplaceImage(pictureBox_ww, ioc);
-                    Image us = Image.FromStream(new MemoryStream(new WebClient().DownloadData(wlgif)));
-                    ReplaceImage(pictureBox_WQ, us);
-                    Image QQun = Image.FromStream(new MemoryStream(new WebClient().DownloadData(qlgif)));
-                    ReplaceImage(pictureBox_QQun, QQun);
+                    ReplaceImage(pictureBox_QQ, Image.FromStream(new MemoryStream(new WebClient().DownloadData(qqgif))));
+                    ReplaceImage(pictureBox_ww, Image.FromStream(new MemoryStream(new WebClient().DownloadData(wwgif))));
+                    ReplaceImage(pictureBox_WQ, Image.FromStream(new MemoryStream(new WebClient().DownloadData(wlgif))));
+                    ReplaceImage(pictureBox_QQun, Image.FromStream(new MemoryStream(new WebClient().DownloadData(qlgif))));
 
                 }
                 catch
@@ -131,14 +127,10 @@ namespace learningByWebBrowser
                 // leave the timer running.
                 try
                 {
-                    Image img = Image.FromStream(new MemoryStream(new WebClient().DownloadData(qqgif)));
-                    ReplaceImage(pictureBox_QQ, img);
-                    Image ioc = Image.FromStream(new MemoryStream(new WebClient().DownloadData(wwgif)));
-                    ReplaceImage(pictureBox_ww, ioc);
-                    Image us = Image.FromStream(new MemoryStream(new WebClient().DownloadData(wlgif)));
-                    ReplaceImage(pictureBox_WQ, us);
-                    Image QQun = Image.FromStream(new MemoryStream(new WebClient().DownloadData(qlgif)));
-                    ReplaceImage(pictureBox_QQun, QQun);
+                    ReplaceImage(pictureBox_QQ, Image.FromStream(new MemoryStream(new WebClient().DownloadData(qqgif))));
+                    ReplaceImage(pictureBox_ww, Image.FromStream(new MemoryStream(new WebClient().DownloadData(wwgif))));
+                    ReplaceImage(pictureBox_WQ, Image.FromStream(new MemoryStream(new WebClient().DownloadData(wlgif))));
+                    ReplaceImage(pictureBox_QQun, Image.FromStream(new MemoryStream(new WebClient().DownloadData(qlgif))));
                 }
                 catch
                 {
