@@ -50,8 +50,8 @@ namespace learningByWebBrowser
             // The displayed code is Softmum, then Regnum, then Check, then the hashed machine
             // code, in that order; button_Reg_Click reads Softmum again as a length, so it must
             // hold an integer.
-            string wait = Properties.Settings.Default.Regnum + Properties.Settings.Default.Check;
-            textBox_MachineCode.Text = Properties.Settings.Default.Softmum + wait + Computer.GetRegCode(Computer.GetMachCode());
+            textBox_MachineCode.Text = Properties.Settings.Default.Softmum + Properties.Settings.Default.Regnum
+                + Properties.Settings.Default.Check + Computer.GetRegCode(Computer.GetMachCode());
             /*检查是否已经注册*/
             if (Computer.RegCodeCheck())
             {
